@@ -83,9 +83,9 @@ public class ProgramTests
     [Fact]
     public void GradecCustomGradesOverTheValuesGiven()
     {
-        var (output, _, _) = Run("gradec", "cus", "90", "80", "70", "4", "95", "85", "75", "10");
+        var (output, _, _) = Run("gradec", "cus", "90", "80", "70", "5", "95", "85", "75", "50", "10");
 
-        Assert.Equal(new[] { "A", "B", "C", "D" }, Lines(output).Where(line => line.Length == 1));
+        Assert.Equal(new[] { "A", "B", "C", "D", "D" }, Lines(output).Where(line => line.Length == 1));
     }
 
     [Fact]

@@ -225,7 +225,7 @@ internal sealed class _SmallBasicProgram
                                 {
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"C");
                                 }
-                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((cad00 < 45)))
+                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((cad00 <= coo)))
                                 {
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"D");
                                 }
