@@ -14,14 +14,14 @@ internal sealed class _SmallBasicProgram
     private static Microsoft.SmallBasic.Library.Primitive min2answer;
     private static Microsoft.SmallBasic.Library.Primitive minanswer3;
     private static Microsoft.SmallBasic.Library.Primitive date1;
-    private static Microsoft.SmallBasic.Library.Primitive cg1;
-    private static Microsoft.SmallBasic.Library.Primitive cad;
-    private static Microsoft.SmallBasic.Library.Primitive cad3;
-    private static Microsoft.SmallBasic.Library.Primitive aoo;
-    private static Microsoft.SmallBasic.Library.Primitive boo;
-    private static Microsoft.SmallBasic.Library.Primitive coo;
-    private static Microsoft.SmallBasic.Library.Primitive cad2;
-    private static Microsoft.SmallBasic.Library.Primitive cad00;
+    private static Microsoft.SmallBasic.Library.Primitive setting;
+    private static Microsoft.SmallBasic.Library.Primitive repeatdef;
+    private static Microsoft.SmallBasic.Library.Primitive gradedef;
+    private static Microsoft.SmallBasic.Library.Primitive avalue;
+    private static Microsoft.SmallBasic.Library.Primitive bvalue;
+    private static Microsoft.SmallBasic.Library.Primitive cvalue;
+    private static Microsoft.SmallBasic.Library.Primitive repeatcus;
+    private static Microsoft.SmallBasic.Library.Primitive gradecus;
     private static Microsoft.SmallBasic.Library.Primitive turns;
     private static Microsoft.SmallBasic.Library.Primitive angle;
     private static Microsoft.SmallBasic.Library.Primitive move;
@@ -159,34 +159,34 @@ internal sealed class _SmallBasicProgram
                         Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"def  -        default setting");
                         Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"cus  -        custom setting ");
                         Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"");
-                        cg1 = Microsoft.SmallBasic.Library.TextWindow.Read();
+                        setting = Microsoft.SmallBasic.Library.TextWindow.Read();
                         Microsoft.SmallBasic.Library.TextWindow.Clear();
-                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(cg1 == (Microsoft.SmallBasic.Library.Primitive)"def"))
+                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(setting == (Microsoft.SmallBasic.Library.Primitive)"def"))
                         {
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"how many grades do you want calculated?");
-                            cad = Microsoft.SmallBasic.Library.TextWindow.Read();
+                            repeatdef = Microsoft.SmallBasic.Library.TextWindow.Read();
                             a = 1;
                             while (true)
                             {
-                                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((a <= cad)))
+                                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((a <= repeatdef)))
                                 {
                                     break;
                                 }
                                 Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"please enter a grade");
-                                cad3 = Microsoft.SmallBasic.Library.TextWindow.Read();
-                                if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((cad3 > 75)))
+                                gradedef = Microsoft.SmallBasic.Library.TextWindow.Read();
+                                if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((gradedef > 75)))
                                 {
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"A");
                                 }
-                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((cad3 > 60)))
+                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((gradedef > 60)))
                                 {
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"B");
                                 }
-                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((cad3 > 45)))
+                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((gradedef > 45)))
                                 {
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"C");
                                 }
-                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((cad3 <= 45)))
+                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((gradedef <= 45)))
                                 {
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"D");
                                 }
@@ -194,38 +194,38 @@ internal sealed class _SmallBasicProgram
                             }
                             break;
                         }
-                        else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(cg1 == (Microsoft.SmallBasic.Library.Primitive)"cus"))
+                        else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(setting == (Microsoft.SmallBasic.Library.Primitive)"cus"))
                         {
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"please enter the value of an A");
-                            aoo = Microsoft.SmallBasic.Library.TextWindow.Read();
+                            avalue = Microsoft.SmallBasic.Library.TextWindow.Read();
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"please enter the value of a B");
-                            boo = Microsoft.SmallBasic.Library.TextWindow.Read();
+                            bvalue = Microsoft.SmallBasic.Library.TextWindow.Read();
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"please enter the value of a C");
-                            coo = Microsoft.SmallBasic.Library.TextWindow.Read();
+                            cvalue = Microsoft.SmallBasic.Library.TextWindow.Read();
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"how many grades do you want calculated?");
-                            cad2 = Microsoft.SmallBasic.Library.TextWindow.Read();
+                            repeatcus = Microsoft.SmallBasic.Library.TextWindow.Read();
                             a = 1;
                             while (true)
                             {
-                                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((a <= cad2)))
+                                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((a <= repeatcus)))
                                 {
                                     break;
                                 }
                                 Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"please enter a grade");
-                                cad00 = Microsoft.SmallBasic.Library.TextWindow.Read();
-                                if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((cad00 > aoo)))
+                                gradecus = Microsoft.SmallBasic.Library.TextWindow.Read();
+                                if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((gradecus > avalue)))
                                 {
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"A");
                                 }
-                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((cad00 > boo)))
+                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((gradecus > bvalue)))
                                 {
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"B");
                                 }
-                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((cad00 > coo)))
+                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((gradecus > cvalue)))
                                 {
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"C");
                                 }
-                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((cad00 <= coo)))
+                                else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((gradecus <= cvalue)))
                                 {
                                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"D");
                                 }
