@@ -11,9 +11,9 @@ internal sealed class _SmallBasicProgram
     private static Microsoft.SmallBasic.Library.Primitive answer3;
     private static Microsoft.SmallBasic.Library.Primitive repeatm;
     private static Microsoft.SmallBasic.Library.Primitive minanswer;
-    private static Microsoft.SmallBasic.Library.Primitive min2answer;
+    private static Microsoft.SmallBasic.Library.Primitive minanswer2;
     private static Microsoft.SmallBasic.Library.Primitive minanswer3;
-    private static Microsoft.SmallBasic.Library.Primitive date1;
+    private static Microsoft.SmallBasic.Library.Primitive timeanswer;
     private static Microsoft.SmallBasic.Library.Primitive setting;
     private static Microsoft.SmallBasic.Library.Primitive repeatdef;
     private static Microsoft.SmallBasic.Library.Primitive gradedef;
@@ -23,7 +23,7 @@ internal sealed class _SmallBasicProgram
     private static Microsoft.SmallBasic.Library.Primitive repeatcus;
     private static Microsoft.SmallBasic.Library.Primitive gradecus;
     private static Microsoft.SmallBasic.Library.Primitive turns;
-    private static Microsoft.SmallBasic.Library.Primitive angle;
+    private static Microsoft.SmallBasic.Library.Primitive direction;
     private static Microsoft.SmallBasic.Library.Primitive move;
     private static Microsoft.SmallBasic.Library.Primitive speed;
 
@@ -101,11 +101,11 @@ internal sealed class _SmallBasicProgram
                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"please enter the first number");
                     minanswer = Microsoft.SmallBasic.Library.TextWindow.Read();
                     Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)" please enter the second number");
-                    min2answer = Microsoft.SmallBasic.Library.TextWindow.Read();
-                    minanswer3 = minanswer - min2answer;
+                    minanswer2 = Microsoft.SmallBasic.Library.TextWindow.Read();
+                    minanswer3 = minanswer - minanswer2;
                     Microsoft.SmallBasic.Library.TextWindow.Write(minanswer);
                     Microsoft.SmallBasic.Library.TextWindow.Write((Microsoft.SmallBasic.Library.Primitive)" - ");
-                    Microsoft.SmallBasic.Library.TextWindow.Write(min2answer);
+                    Microsoft.SmallBasic.Library.TextWindow.Write(minanswer2);
                     Microsoft.SmallBasic.Library.TextWindow.Write((Microsoft.SmallBasic.Library.Primitive)" = ");
                     Microsoft.SmallBasic.Library.TextWindow.WriteLine(minanswer3);
                     a += 1;
@@ -128,8 +128,8 @@ internal sealed class _SmallBasicProgram
                         Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"");
                         Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"type date for current date");
                         Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"type return to go to command prompt");
-                        date1 = Microsoft.SmallBasic.Library.TextWindow.Read();
-                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(date1 == (Microsoft.SmallBasic.Library.Primitive)"date"))
+                        timeanswer = Microsoft.SmallBasic.Library.TextWindow.Read();
+                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(timeanswer == (Microsoft.SmallBasic.Library.Primitive)"date"))
                         {
                             Microsoft.SmallBasic.Library.TextWindow.Write(Microsoft.SmallBasic.Library.Clock.Year);
                             Microsoft.SmallBasic.Library.TextWindow.Write((Microsoft.SmallBasic.Library.Primitive)"/");
@@ -140,7 +140,7 @@ internal sealed class _SmallBasicProgram
                             Microsoft.SmallBasic.Library.TextWindow.Pause();
                             break;
                         }
-                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(date1 == (Microsoft.SmallBasic.Library.Primitive)"return"))
+                        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(timeanswer == (Microsoft.SmallBasic.Library.Primitive)"return"))
                         {
                             break;
                         }
@@ -252,20 +252,20 @@ internal sealed class _SmallBasicProgram
                             }
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"");
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"left or right?");
-                            angle = Microsoft.SmallBasic.Library.TextWindow.Read();
+                            direction = Microsoft.SmallBasic.Library.TextWindow.Read();
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"how far?");
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"");
                             move = Microsoft.SmallBasic.Library.TextWindow.Read();
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"how fast?");
                             Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"");
                             speed = Microsoft.SmallBasic.Library.TextWindow.Read();
-                            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(angle == (Microsoft.SmallBasic.Library.Primitive)"left"))
+                            if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(direction == (Microsoft.SmallBasic.Library.Primitive)"left"))
                             {
                                 Microsoft.SmallBasic.Library.Turtle.TurnLeft();
                                 Microsoft.SmallBasic.Library.Turtle.Move(move);
                                 Microsoft.SmallBasic.Library.Turtle.Speed = speed;
                             }
-                            else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(angle == (Microsoft.SmallBasic.Library.Primitive)"right"))
+                            else if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(direction == (Microsoft.SmallBasic.Library.Primitive)"right"))
                             {
                                 Microsoft.SmallBasic.Library.Turtle.TurnRight();
                                 Microsoft.SmallBasic.Library.Turtle.Move(move);
